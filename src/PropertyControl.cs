@@ -6,8 +6,7 @@ namespace Veltetec.oTool
     using System.Windows.Forms;
 
     /// <summary>
-    /// Single-slider panel. The slider te has no public accessor, so code outside this class cannot
-    /// read or set its value.
+    /// Single-slider panel.
     /// </summary>
     public class PropertyControl : UserControl
     {
@@ -21,6 +20,14 @@ namespace Veltetec.oTool
             this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
             
         }
+        public Veltetec.oComponent.TrackEditBar Te
+        {
+            get
+            {
+                return this.te;
+            }
+        }
+
         private void ck_CheckedChanged(object sender, System.EventArgs e)
         {
 
