@@ -1,5 +1,4 @@
 using Veltetec.oComponent;
-using Veltetec.oEntity;
 using System;
 using System.ComponentModel;
 using System.Data;
