@@ -132,6 +132,14 @@ namespace Veltetec.oTool
             {
                 bt2.Selected = true;
             }
+            else if (index == 3)
+            {
+                bt3.Selected = true;
+            }
+            else if (index == 4)
+            {
+                bt4.Selected = true;
+            }
         }
 
         public TipButton Bt0

@@ -113,6 +113,11 @@ namespace Veltetec.oTool.Tests
             User.Press(earse.Bt4);
             Assert.Equal(4, earse.SelectedIndex);
             Assert.False(earse.Bt4.Selected);
+
+            earse.SelectedIndex = 3;
+            Assert.True(earse.Bt3.Selected);
+            earse.SelectedIndex = 4;
+            Assert.True(earse.Bt4.Selected);
         }
 
         [Fact]
