@@ -35,7 +35,7 @@ namespace Veltetec.oTool
 
         protected override void Dispose(bool disposing)
         {
-            if (!(!disposing ? true : this.components == null))
+            if (disposing && (this.components != null))
             {
                 this.components.Dispose();
             }

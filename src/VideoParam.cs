@@ -322,9 +322,9 @@ namespace Veltetec.oTool
 
         protected override void Dispose(bool disposing)
         {
-            // Reads as disposing && components != null. Child controls are disposed by
-            // base.Dispose through the Controls collection, not here.
-            if (!(!disposing ? true : this.components == null))
+            // Child controls are disposed by base.Dispose through the Controls collection, not
+            // here.
+            if (disposing && (this.components != null))
             {
                 this.components.Dispose();
             }
