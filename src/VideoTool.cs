@@ -127,14 +127,14 @@ namespace Veltetec.oTool
                     // Every TipButton name must be "bt" followed by digits with no other 't'. For
                     // example, "bt10" splits into "b" and "10", giving 10. Any other name makes
                     // int.Parse throw.
-                    string[] s2 = c.Name.Split(new char[] { 't' });
+                    string[] name = c.Name.Split('t');
 
-                    i = int.Parse(s2[1]);
-                    string n = "lb" + i.ToString();
+                    i = int.Parse(name[1]);
+                    string lbName = "lb" + i.ToString();
                     FieldInfo[] fis = this.GetType().GetFields();
                     foreach (FieldInfo fi in fis)
                     {
-                        if (fi.Name.Equals(n))
+                        if (fi.Name.Equals(lbName))
                         {
                             (fi.GetValue(this) as Label).Text = c.Text;
                         }
@@ -160,24 +160,24 @@ namespace Veltetec.oTool
         /// </summary>
         private void bt_MouseDown(object sender, MouseEventArgs e)
         {
-            TipButton bt1 = sender as TipButton;
-            int j = 0;
+            TipButton bt = sender as TipButton;
+            int index = 0;
 
             foreach (Control c in Controls)
             {
                 if (c is TipButton)
                 {
-                    if (bt1.Name.Equals(c.Name))
+                    if (bt.Name.Equals(c.Name))
                     {
-                        string[] s1 = c.Name.Split(new char[] { 't' });
-                        j = int.Parse(s1[1]);
+                        string[] name = c.Name.Split('t');
+                        index = int.Parse(name[1]);
                     }
                 }
             }
-            if (selectedIndex != j)
+            if (selectedIndex != index)
             {
                 // This sets the field, not the property, so OnSelect does not run on a press.
-                selectedIndex = j;
+                selectedIndex = index;
                 if (SelectedIndexChanged != null)
                 {
                     // Handlers receive null EventArgs and should read SelectedIndex from the
@@ -200,8 +200,8 @@ namespace Veltetec.oTool
 
                 if (c is TipButton)
                 {
-                    string[] s1 = c.Name.Split(new char[] { 't' });
-                    int id = int.Parse(s1[1]);
+                    string[] name = c.Name.Split('t');
+                    int id = int.Parse(name[1]);
                     if (id == index)
                     {
                         (c as TipButton).Selected = true;
